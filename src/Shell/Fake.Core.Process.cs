@@ -1,5 +1,5 @@
 namespace Shell {
-    internal static class ShellQuoting {
+    internal static partial class ShellQuoting {
         [System.Serializable]
         internal sealed class ArgumentQuoter : Microsoft.FSharp.Core.FSharpFunc<string, string> {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -5,7 +5,7 @@ using static Microsoft.FSharp.Core.PrintfModule;
 
 namespace Shell
 {
-    internal static class ShellQuoting
+    internal static partial class ShellQuoting
     {
         /// <summary>
         /// Callable as an F# string -&gt; string function; the argument must not be null.
