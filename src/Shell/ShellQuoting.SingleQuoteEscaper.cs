@@ -1,6 +1,5 @@
 using System;
 using Microsoft.FSharp.Core;
-using static Microsoft.FSharp.Core.ExtraTopLevelOperators;
 using static Microsoft.FSharp.Core.PrintfModule;
 
 namespace Shell
@@ -21,7 +20,7 @@ namespace Shell
             {
                 // Each ' becomes '\'' (close, escaped quote, reopen), so it's → 'it'\''s'. An
                 // empty string yields '', which still passes one empty argument.
-                return PrintFormatToStringThen((PrintfFormat<FSharpFunc<string, string>, Unit, string, string>) new PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>("'%s'")).Invoke(cmdLine.Replace("'", "'\\''"));
+                return PrintFormatToStringThen(new PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>("'%s'")).Invoke(cmdLine.Replace("'", "'\\''"));
             }
         }
     }
