@@ -1,6 +1,4 @@
-using ShellQuoting;
 using Microsoft.FSharp.Core;
-using System;
 
 namespace ShellQuoting
 {
