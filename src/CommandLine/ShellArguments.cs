@@ -16,7 +16,7 @@ namespace CommandLine
       public override string Invoke(string cmdLine)
       {
         // Each ' becomes '\'' to close, escape and reopen the quoting; it's gives 'it'\''s'.
-        return PrintfModule.PrintFormatToStringThen<FSharpFunc<string, string>>(new PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>("\'%s\'")).Invoke(cmdLine.Replace("\'", "\'\\\'\'"));
+        return PrintfModule.PrintFormatToStringThen<FSharpFunc<string, string>>(new PrintfFormat<FSharpFunc<string, string>, Unit, string, string, string>("'%s'")).Invoke(cmdLine.Replace("'", "'\\''"));
       }
     }
   }

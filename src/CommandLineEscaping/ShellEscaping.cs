@@ -13,7 +13,7 @@ namespace CommandLineEscaping
         internal sealed class CommandLineEscaper : FSharpFunc<string, string>
         {
             [System.Diagnostics.DebuggerNonUserCode]
-            internal CommandLineEscaper() : base()
+            internal CommandLineEscaper()
             {
             }
 
